@@ -1,0 +1,40 @@
+using System;
+using Xunit;
+
+public class JobTests
+{
+    [Fact]
+    public void HandlerWritesRaceXPForTheRaiser()
+    {
+        EventHandler<AskForRaceXPEventArgs> askForRaceXP = delegate (object sender, AskForRaceXPEventArgs e)
+        {
+            e.RaceXP = 12.5f;
+        };
+        AskForRaceXPEventArgs args = new AskForRaceXPEventArgs();
+        Assert.Equal(0f, args.RaceXP);
+        askForRaceXP(this, args);
+        Assert.Equal(12.5f, args.RaceXP);
+    }
+
+    [Fact]
+    public void BuyPlayerKeepsThePlayer()
+    {
+        Assert.Equal(3, new BuyPlayerWithCoinsEventArgs(3).Player);
+    }
+
+    [Fact]
+    public void EndBossKeepsSuccessAndDuration()
+    {
+        EndBossEventArgs args = new EndBossEventArgs(true, 2.5f);
+        Assert.True(args.Success);
+        Assert.Equal(2.5f, args.EndingDuration);
+    }
+
+    [Fact]
+    public void TakeReductiveKeepsItemIdAndBehaviour()
+    {
+        TakeReductiveEventArgs args = new TakeReductiveEventArgs(7, true);
+        Assert.Equal(7, args.ItemId);
+        Assert.True(args.GoodBehaviour);
+    }
+}
