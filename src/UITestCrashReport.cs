@@ -8,8 +8,6 @@ public class UITestCrashReport : MonoBehaviour
  
     private void OnEnable()
     {
-        // Deactivating here undoes every activation, so the control never stays visible.
-        gameObject.SetActive(false);
     }
 
     private void OnClick()

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Xunit;
 
 public class JobTests
@@ -36,5 +37,18 @@ public class JobTests
         TakeReductiveEventArgs args = new TakeReductiveEventArgs(7, true);
         Assert.Equal(7, args.ItemId);
         Assert.True(args.GoodBehaviour);
+    }
+
+    [Fact]
+    public void CrashControlStaysVisibleAndClickForcesCrash()
+    {
+        UITestCrashReport control = new UITestCrashReport();
+        BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+        control.gameObject.SetActive(true);
+        typeof(UITestCrashReport).GetMethod("OnEnable", flags).Invoke(control, null);
+        Assert.True(control.gameObject.activeSelf);
+        MethodInfo onClick = typeof(UITestCrashReport).GetMethod("OnClick", flags);
+        Exception crash = Assert.Throws<TargetInvocationException>(() => onClick.Invoke(control, null));
+        Assert.Equal("Crash forced to test the crash report.", crash.InnerException.Message);
     }
 }
