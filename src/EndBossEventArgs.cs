@@ -7,12 +7,12 @@ public class EndBossEventArgs : EventArgs
 	private bool success;
 
 	/// <summary>
-	/// s becomes Success and p becomes EndingDuration; both are read-only after construction.
+	/// success becomes Success and endingDuration becomes EndingDuration; both are read-only after construction.
 	/// </summary>
-	public EndBossEventArgs (bool s, float p)
+	public EndBossEventArgs (bool success, float endingDuration)
 	{
-		success = s;
-		endingDuration = p;
+		this.success = success;
+		this.endingDuration = endingDuration;
 	}
 	public float EndingDuration {
 		get {
